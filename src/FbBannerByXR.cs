@@ -60,6 +60,7 @@ public class FbBannerByXR : MonoBehaviour
             // After a click this view is disposed and replaced by a new one.
             removeEvents();
         };
+        bannerAd.LoadAd();
     }
 
     void ReloadBanner()
