@@ -80,7 +80,7 @@ public class FbBannerByXR : MonoBehaviour
 
         else
         {
-            InitializeAd();
+            removeEvents();
         }
     }
     void removeEvents()

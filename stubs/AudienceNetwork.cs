@@ -45,6 +45,7 @@ namespace AudienceNetwork
 
         public void Dispose()
         {
+            Debug.Log("Ad " + placementId + " disposed");
         }
     }
 }

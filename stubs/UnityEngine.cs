@@ -51,7 +51,7 @@ namespace UnityEngine
 
         void Call(string methodName)
         {
-            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
         }
 
         public static void DontDestroyOnLoad(object target)

@@ -1,4 +1,3 @@
-using System;
 using AudienceNetwork;
 using UnityEngine;
 using Xunit;
@@ -9,7 +8,7 @@ public class BannerTests
 
     void ShowBanner(RuntimePlatform platform, string iosAdId)
     {
-        Console.SetOut(output);
+        System.Console.SetOut(output);
         Application.platform = platform;
         FbBannerByXR.Instance = null;
         new FbBannerByXR { androidAdId = "1", IosAdId = iosAdId };
@@ -31,7 +30,7 @@ public class BannerTests
         Time.Advance(29);
         Assert.DoesNotContain("shown", $"{output}");
         Time.Advance(1);
-        Assert.Contains("Ad 2 shown", $"{output}");
+        Assert.Matches("(?s)disposed.+Ad 2 shown", $"{output}");
     }
 
     [Fact]
