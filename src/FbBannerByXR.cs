@@ -58,7 +58,7 @@ public class FbBannerByXR : MonoBehaviour
         bannerAd.AdViewDidClick = () => {
             XRHandler.LogFBEvent("FB Banner Click");
             // After a click this view is disposed and replaced by a new one.
-            removeEvents();
+            ResetBanner();
         };
         bannerAd.LoadAd();
     }
@@ -80,10 +80,10 @@ public class FbBannerByXR : MonoBehaviour
 
         else
         {
-            removeEvents();
+            ResetBanner();
         }
     }
-    void removeEvents()
+    void ResetBanner()
     {
       
         // Cleared before disposing so ShowBanner never shows the disposed view.
